@@ -1,0 +1,17 @@
+-- 服务端方法表：解决方案(LVL 1)、工程(2)、类(3)、方法(4)；PARENT_ID 为上级的 ID_
+CREATE TABLE CORE_SRV_METHOD (
+    ID_       TEXT PRIMARY KEY,
+    NAME_     TEXT NOT NULL,
+    ENG_NAME  TEXT NOT NULL,
+    SC        TEXT NOT NULL,
+    LVL       INTEGER NOT NULL,
+    PARENT_ID TEXT
+);
+INSERT INTO CORE_SRV_METHOD VALUES ('01', '核心框架', 'CoreFS', 'S', 1, NULL);
+INSERT INTO CORE_SRV_METHOD VALUES ('0101', '设计器服务端工程', 'CoreFS.SB04', 'S', 2, '01');
+INSERT INTO CORE_SRV_METHOD VALUES ('010101', '设计器文件管理', 'CoreFS.SB04.DesignMainManager', 'S', 3, '0101');
+INSERT INTO CORE_SRV_METHOD VALUES ('01010101', '保存设计器文件', 'SaveDesignMainXml', 'S', 4, '010101');
+INSERT INTO CORE_SRV_METHOD VALUES ('01010102', '读取设计器文件', 'XmlToString', 'S', 4, '010101');
+INSERT INTO CORE_SRV_METHOD VALUES ('0102', '公共工具工程', 'CoreFS.Util', 'S', 2, '01');
+INSERT INTO CORE_SRV_METHOD VALUES ('010201', '数据库工具', 'CoreFS.Util.CoreDBUtil', 'S', 3, '0102');
+INSERT INTO CORE_SRV_METHOD VALUES ('01020101', '通用查询', 'comSelect', 'S', 4, '010201');
