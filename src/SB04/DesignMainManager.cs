@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Text;
 
 namespace CoreFS.SB04
 {
@@ -25,7 +24,7 @@ namespace CoreFS.SB04
         {
             string path = GetFilePath(name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, xml, Encoding.UTF8);
+            File.WriteAllText(path, xml);
         }
 
         /// <summary>
@@ -33,7 +32,7 @@ namespace CoreFS.SB04
         /// </summary>
         public string XmlToString()
         {
-            return File.ReadAllText(GetFilePath("DesignMain"), Encoding.UTF8);
+            return File.ReadAllText(GetFilePath("DesignMain"));
         }
     }
 }
