@@ -7,7 +7,7 @@ using CoreFS.CB04;
 
 namespace CoreFS.Example
 {
-    static class Program
+    public static class Program
     {
         [STAThread]
         static void Main(string[] args)
@@ -22,6 +22,11 @@ namespace CoreFS.Example
                     Console.WriteLine("{0}\t{1}\t{2}", choose.sID, choose.sName, choose.sEngName);
                 return;
             }
+            Application.Run(CreateDesigner());
+        }
+
+        public static FrmDesignMain CreateDesigner()
+        {
             FrmDesignMain form = new FrmDesignMain();
             ToolStrip toolBar = new ToolStrip();
             foreach (string key in new string[] { "Query", "Save" })
@@ -32,7 +37,7 @@ namespace CoreFS.Example
                 toolBar.Items.Add(button);
             }
             form.Controls.Add(toolBar);
-            Application.Run(form);
+            return form;
         }
     }
 }
