@@ -33,7 +33,7 @@ namespace CoreFS.Example
             {
                 ToolStripButton button = new ToolStripButton(key);
                 button.Name = key;
-                button.Click += delegate(object sender, EventArgs e) { form.ToolBar_Click(sender, ((ToolStripButton)sender).Name); };
+                button.Click += delegate(object sender, EventArgs e) { form.ToolBar_Click(sender, key); };
                 toolBar.Items.Add(button);
             }
             form.Controls.Add(toolBar);
