@@ -71,6 +71,13 @@ namespace CoreFS.Tests
             Assert.Equal("a & b", FormDriver.Get<RichTextBox>(queried, "rtbSSol").Text);
             Assert.Equal(new[] { "CPro\"1\"|<c&d>" }, Rows(queried, "GridCPro"));
             Assert.Equal(new[] { "SPro1|", "SPro2|x > y" }, Rows(queried, "GridSPro"));
+
+            // A first run without the local file, nor its folder, gets it from the server.
+            Directory.Delete(Path.Combine(directory, "data"), true);
+            FrmDesignMain first = new FrmDesignMain();
+            Assert.Empty(Toolbar(first, "Query"));
+            Assert.Equal("Client \"A\" & <B>", FormDriver.Get<TextBox>(first, "uteCSol").Text);
+            Assert.True(File.Exists(localFile));
         }
 
         [Fact]

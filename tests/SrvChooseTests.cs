@@ -56,6 +56,14 @@ namespace CoreFS.Tests
             Assert.Equal("XmlToString", tree.SelectedNode.Text);
             Assert.Equal("读取设计器文件", tree.SelectedNode.Tag);
             form.Dispose();
+
+            // An id above the methods' level is selected as it is; an unknown one selects nothing.
+            form = Open("0101");
+            Assert.Equal("CoreFS.SB04", FormDriver.Get<TreeView>(form, "treeView1").SelectedNode.Text);
+            form.Dispose();
+            form = Open("9999");
+            Assert.Null(FormDriver.Get<TreeView>(form, "treeView1").SelectedNode);
+            form.Dispose();
         }
     }
 }

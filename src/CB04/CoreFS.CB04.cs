@@ -45,11 +45,11 @@ namespace CoreFS.CB04
             // The path is taken from the process's current directory, not the executable's folder,
             // so it depends on how the program was started.
             string path = System.Environment.CurrentDirectory + "\\data\\DesignMain.xml";
+            // Before loading, the local file is overwritten with the server's copy, or created
+            // when it does not exist yet. Without either there is nothing to load.
+            getStrXmlandNewXml();
             if (!File.Exists(path))
                 return;
-            // Before loading, the local file is overwritten with the server's copy. This only
-            // happens once the file already exists, because of the check above.
-            getStrXmlandNewXml();
             _XmlDesignMain = GetXmlDocument(path);
 
             // When the file starts with an XML declaration, that node comes first, so it is
@@ -234,6 +234,7 @@ namespace CoreFS.CB04
                 XmlDocument xd = new XmlDocument();
                 xd.XmlResolver = null;
                 xd.LoadXml(strxml);
+                Directory.CreateDirectory(System.Environment.CurrentDirectory + "\\data");
                 xd.Save(path);
             }
         }

@@ -27,10 +27,11 @@ namespace CoreFS.CB04
                 fillTree(treeView1, "S");
             if (treeView1.Nodes.Count > 0 && !string.IsNullOrEmpty(sID))
             {
-                // findNode returns null when the id is absent, and the Parent chain assumes a
-                // level-3 node, so an unknown or shallower id throws here.
+                // findNode returns null when the id is absent, and only a level-3 node has the
+                // three parents whose top one is expanded.
                 treeView1.SelectedNode =  findNode(treeView1.Nodes, sID);
-                treeView1.SelectedNode.Parent.Parent.Parent.ExpandAll();
+                if (treeView1.SelectedNode != null && treeView1.SelectedNode.Level == 3)
+                    treeView1.SelectedNode.Parent.Parent.Parent.ExpandAll();
             }
             else if (treeView1.Nodes.Count > 0) 
                 treeView1.SelectedNode = treeView1.Nodes[0];
